@@ -6,7 +6,7 @@ namespace eGO.ValidationTypes.FormVersion.v201 {
     public partial class secKrsneMenoFO : ValidationSectionBase {
 
 		/// <summary>
-		/// Stores the birth surname as given, with no trimming or length check in this accessor.
+		/// Stores the first name as given, with no trimming or length check in this accessor.
 		/// </summary>
 		public String ziadatelFOMeno {
             get { return _ziadatelFOMeno; }
